@@ -1,4 +1,4 @@
-// Plays Unity: builds the scene, calls Start, then Update and due Invokes each 0.1 s.
+// The start: plays Unity, 0.1 s a frame.
 using System.Reflection;
 using UnityEngine;
 using UnityEngine.AI;
@@ -16,5 +16,5 @@ for (; time < 6; time += 0.1m) {
     // No NavMesh: a straight half-step.
     if (!agent.isStopped) body.position += (agent.destination - body.position) / 2;
     foreach (var i in ai.Invokes.Where(i => i.Due <= time).ToList()) { ai.Invokes.Remove(i); Call(i.Method); }
-    Console.WriteLine($"{time:0.0} {body.position} {animator.State} {string.Join(" ", animator.Bools)}");
+    Console.WriteLine($"{time:0.0} {body.position} {animator.State} {ai.Invokes.Count} {string.Join(" ", animator.Bools)}");
 }

@@ -35,6 +35,7 @@ public class PassangerAI : MonoBehaviour {
                     agent.isStopped = true;
                     gameObject.GetComponent<Animator>().SetBool("Idle", true);
                     Invoke("playGiveAnimPlay", 4.5f);
+                    objectIsMoving = false;
                 }
         }
         else
@@ -42,6 +43,7 @@ public class PassangerAI : MonoBehaviour {
            
                 gameObject.GetComponent<Animator>().Play("Walk");
                 agent.isStopped = false;
+                objectIsMoving = true;
                 // Re-sent every frame so the agent keeps tracking the target if it moves.
                 agent.SetDestination(PositionToReach.position);
         }

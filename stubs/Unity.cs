@@ -1,4 +1,4 @@
-// Stands in for the Unity engine: only what PassangerAI calls.
+// Stand-in for Unity: only what PassangerAI calls.
 global using Vector3 = System.Numerics.Vector3;
 namespace UnityEngine {
 public class GameObject { public List<Component> Components = new(); public T GetComponent<T>() => Components.OfType<T>().FirstOrDefault(); }
@@ -6,7 +6,7 @@ public class Component { public GameObject gameObject; public Transform transfor
 public class Transform : Component { public Vector3 position; }
 public class Animator : Component { public string State; public Dictionary<string, bool> Bools = new(); public void Play(string state) => State = state; public void SetBool(string name, bool value) => Bools[name] = value; }
 public class MonoBehaviour : Component {
-    public static decimal time; // engine clock in seconds, exact in 0.1 s frames
+    public static decimal time; // engine clock, exact in 0.1 s frames
     public List<(decimal Due, string Method)> Invokes = new();
     public void Invoke(string method, float delay) => Invokes.Add((time + (decimal)delay, method));
 }
